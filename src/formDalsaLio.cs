@@ -273,12 +273,18 @@ namespace PrideNix
             picBoxOtvodBezPrip.Visible = false;
         }
 
+        //проверка: в окне ввода число (пустое окно, одна точка или вставленный текст - не число)
+        private bool ChisloVvedeno(TextBox textBox)
+        {
+            double chislo;
+            return Double.TryParse(textBox.Text, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out chislo);
+        }
         //ввод расчетных данных
         private void VvodDannih()
         {
             // InvariantCulture matches the KeyPress handlers, which turn ',' into '.', so the
-            // parse works under a comma-decimal locale. A lone "." passes the key filter and
-            // throws FormatException here.
+            // parse works under a comma-decimal locale. The click handlers check with
+            // ChisloVvedeno first that each box holds a number, so a lone "." is refused there.
             S = Double.Parse(textBoxS.Text, CultureInfo.InvariantCulture);
             B = Double.Parse(textBoxB.Text, CultureInfo.InvariantCulture);
             H = Double.Parse(textBoxH.Text, CultureInfo.InvariantCulture);
@@ -672,63 +678,63 @@ namespace PrideNix
         private void radButDetI_Click(object sender, EventArgs e)
         {
             //сбросить и запретить ввод
-            if (textBoxS.Text == "")
+            if (!ChisloVvedeno(textBoxS))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nтолщину материала!");
                 textBoxS.Focus();
                 return;
             }
-            if (textBoxB.Text == "")
+            if (!ChisloVvedeno(textBoxB))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nширину отвода!");
                 textBoxB.Focus();
                 return;
             }
-            if (textBoxH.Text == "")
+            if (!ChisloVvedeno(textBoxH))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nвысоту отвода!");
                 textBoxH.Focus();
                 return;
             }
-            if (textBoxRcp.Text == "")
+            if (!ChisloVvedeno(textBoxRcp))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nсредний радиус отвода!");
                 textBoxRcp.Focus();
                 return;
             }
-            if (textBoxL1.Text == "")
+            if (!ChisloVvedeno(textBoxL1))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nразмер L1 отвода!");
                 textBoxL1.Focus();
                 return;
             }
-            if (textBoxL2.Text == "")
+            if (!ChisloVvedeno(textBoxL2))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nразмер L2 отвода!");
                 textBoxL2.Focus();
                 return;
             }
-            if (textBoxP1.Text == "")
+            if (!ChisloVvedeno(textBoxP1))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nприпуск P1 отвода!");
                 textBoxP1.Focus();
                 return;
             }
-            if (textBoxP2.Text == "")
+            if (!ChisloVvedeno(textBoxP2))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nприпуск P2 отвода!");
                 textBoxP2.Focus();
                 return;
             }
-            if (textBoxP3.Text == "")
+            if (!ChisloVvedeno(textBoxP3))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nприпуск P3 отвода!");
@@ -831,63 +837,63 @@ namespace PrideNix
         private void radButDetIIandIII_Click(object sender, EventArgs e)
         {
             //сбросить и запретить ввод
-            if (textBoxS.Text == "")
+            if (!ChisloVvedeno(textBoxS))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nтолщину материала!");
                 textBoxS.Focus();
                 return;
             }
-            if (textBoxB.Text == "")
+            if (!ChisloVvedeno(textBoxB))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nширину отвода!");
                 textBoxB.Focus();
                 return;
             }
-            if (textBoxH.Text == "")
+            if (!ChisloVvedeno(textBoxH))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nвысоту отвода!");
                 textBoxH.Focus();
                 return;
             }
-            if (textBoxRcp.Text == "")
+            if (!ChisloVvedeno(textBoxRcp))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nсредний радиус отвода!");
                 textBoxRcp.Focus();
                 return;
             }
-            if (textBoxL1.Text == "")
+            if (!ChisloVvedeno(textBoxL1))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nразмер L1 отвода!");
                 textBoxL1.Focus();
                 return;
             }
-            if (textBoxL2.Text == "")
+            if (!ChisloVvedeno(textBoxL2))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nразмер L2 отвода!");
                 textBoxL2.Focus();
                 return;
             }
-            if (textBoxP1.Text == "")
+            if (!ChisloVvedeno(textBoxP1))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nприпуск P1 отвода!");
                 textBoxP1.Focus();
                 return;
             }
-            if (textBoxP2.Text == "")
+            if (!ChisloVvedeno(textBoxP2))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nприпуск P2 отвода!");
                 textBoxP2.Focus();
                 return;
             }
-            if (textBoxP3.Text == "")
+            if (!ChisloVvedeno(textBoxP3))
             {
                 radButOtvod.Checked = true;
                 MessageBox.Show("Пожалуйста, введите\nприпуск P3 отвода!");

@@ -224,7 +224,8 @@ namespace PrideNix.Tests
         [Fact]
         public void ChecksBeforeCalculationRefuseWithoutResult()
         {
-            var cases = Razmery.Select((b, i) => new[] { b, "", "введите\n" + Vvedite[i] + "!" }).Concat(new[]
+            // пустое окно и окно с одной точкой (ее пропускает фильтр клавиш) - не число
+            var cases = Razmery.SelectMany((b, i) => new[] { "", "." }.Select(t => new[] { b, t, "введите\n" + Vvedite[i] + "!" })).Concat(new[]
             {
                 new[] { "textBoxS", "0.05", "увеличьте\nтолщину материала!" },
                 new[] { "textBoxB", "9", "увеличьте\nширину отвода!" },          // B < 10*S
