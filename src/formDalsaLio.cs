@@ -406,91 +406,97 @@ namespace PrideNix
                 strFileName = @"\Otvod_" + S + "x" + B + "x" + H + "x" + Rcp + "x" + L1 + "x" + L2 + "x" + P1 + "x" + P2 + "x" + P3 + ".scr";
             }
             string strPath = Application.StartupPath + strFileName;
-            // The culture is forced to invariant while writing, so the ToString calls put '.' in
-            // coordinates. A comma would be read as the AutoCAD X,Y separator. The old culture is
-            // restored below. If an exception happens first, it is not restored.
-            CultureInfo oldCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
-            System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
             // OpenOrCreate followed by SetLength(0) overwrites an earlier file of the same size
             // set instead of appending to it.
             FileStream f = new FileStream(strPath, FileMode.OpenOrCreate, FileAccess.Write);
             f.SetLength(0);
             StreamWriter s = new StreamWriter(f);
-            //_osmode
-            s.WriteLine("_osmode");
-            s.WriteLine("0");
-            //деталь I
-            s.WriteLine("_line");
-            s.WriteLine("0,0");
-            s.WriteLine("0," + C11d1.ToString("0.####"));
-            // A blank line ends the current AutoCAD command in the script, so each of these empty
-            // WriteLine calls is meaningful.
-            s.WriteLine();
-            s.WriteLine("_arc");
-            s.WriteLine("0," + C11d1.ToString("0.####"));
-            // The arc is given by start, end and included angle −90, drawn clockwise from the top
-            // of the C1-1 line to an end offset by (Rn, Rn).
-            s.WriteLine("_e");
-            s.WriteLine("@" + Rn.ToString("0.####") + "," + Rn.ToString("0.####"));
-            s.WriteLine("_a");
-            // No blank line follows, because _arc ends by itself after the angle. The next _line
-            // starts directly.
-            s.WriteLine("-90");
-            s.WriteLine("_line");
-            s.WriteLine(Rn.ToString("0.####") + "," + (C11d1 + Rn).ToString("0.####"));
-            s.WriteLine("@" + C22d1.ToString("0.####") + ",0");
-            s.WriteLine("@0,-" + Hd.ToString("0.####"));
-            s.WriteLine("@-" + C22d1.ToString("0.####") + ",0");
-            s.WriteLine();
-            s.WriteLine("_line");
-            s.WriteLine("0,0");
-            s.WriteLine(Hd.ToString("0.####") + ",0");
-            s.WriteLine("@0," + C11d1.ToString("0.####"));
-            s.WriteLine();
-            s.WriteLine("_arc");
-            s.WriteLine(Hd.ToString("0.####") + "," + C11d1.ToString("0.####"));
-            s.WriteLine("_e");
-            s.WriteLine("@" + Rv.ToString("0.####") + "," + Rv.ToString("0.####"));
-            s.WriteLine("_a");
-            s.WriteLine("-90");
-            //деталь II
-            s.WriteLine("__rectang");
-            // Part II is placed 50 mm to the right of the widest point of part I (Rn + C22d1). The
-            // two lines inside mark where the bend starts and ends, at C11d1 and C1d2 − C22d1.
-            s.WriteLine((Rn + C22d1 + 50).ToString("0.####") + ",0"); s.WriteLine("@" + C1d2.ToString("0.####") + "," + C2d2.ToString("0.####"));
-            s.WriteLine("_line");
-            s.WriteLine((Rn + C22d1 + 50 + C11d1).ToString("0.####") + ",0");
-            s.WriteLine((Rn + C22d1 + 50 + C11d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
-            s.WriteLine();
-            s.WriteLine("_line");
-            s.WriteLine((Rn + C22d1 + 50 + C1d2 - C22d1).ToString("0.####") + ",0");
-            s.WriteLine((Rn + C22d1 + 50 + C1d2 - C22d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
-            s.WriteLine();
-            //деталь III
-            s.WriteLine("__rectang");
-            // Part III starts a further 50 mm past part II, which gives 100 in total from the end
-            // of part I.
-            s.WriteLine((Rn + C22d1 + C1d2 + 100).ToString("0.####") + ",0");
-            s.WriteLine("@" + C1d3.ToString("0.####") + "," + C2d2.ToString("0.####"));
-            s.WriteLine("_line");
-            s.WriteLine((Rn + C22d1 + C1d2 + 100 + C11d1).ToString("0.####") + ",0");
-            s.WriteLine((Rn + C22d1 + C1d2 + 100 + C11d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
-            s.WriteLine();
-            s.WriteLine("_line");
-            s.WriteLine((Rn + C22d1 + C1d2 + 100 + C1d3 - C22d1).ToString("0.####") + ",0");
-            s.WriteLine((Rn + C22d1 + C1d2 + 100 + C1d3 - C22d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
-            s.WriteLine();
-            //вернуть Форматы на место
-            s.WriteLine("_zoom");
-            s.WriteLine("_all");
-            s.WriteLine("_osmode");
-            // The osmode text is written unchecked. The KeyPress filter allows only digits, and
-            // the click handlers refuse an empty box.
-            s.WriteLine(textBoxOsmode.Text);
-            s.Flush();
-            s.Close();
-            f.Close();
-            System.Threading.Thread.CurrentThread.CurrentCulture = oldCulture;
+            // The culture is forced to invariant while writing, so the ToString calls put '.' in
+            // coordinates. A comma would be read as the AutoCAD X,Y separator. The old culture is
+            // restored and the file closed in finally, also when writing fails.
+            CultureInfo oldCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            try
+            {
+                //_osmode
+                s.WriteLine("_osmode");
+                s.WriteLine("0");
+                //деталь I
+                s.WriteLine("_line");
+                s.WriteLine("0,0");
+                s.WriteLine("0," + C11d1.ToString("0.####"));
+                // A blank line ends the current AutoCAD command in the script, so each of these empty
+                // WriteLine calls is meaningful.
+                s.WriteLine();
+                s.WriteLine("_arc");
+                s.WriteLine("0," + C11d1.ToString("0.####"));
+                // The arc is given by start, end and included angle −90, drawn clockwise from the top
+                // of the C1-1 line to an end offset by (Rn, Rn).
+                s.WriteLine("_e");
+                s.WriteLine("@" + Rn.ToString("0.####") + "," + Rn.ToString("0.####"));
+                s.WriteLine("_a");
+                // No blank line follows, because _arc ends by itself after the angle. The next _line
+                // starts directly.
+                s.WriteLine("-90");
+                s.WriteLine("_line");
+                s.WriteLine(Rn.ToString("0.####") + "," + (C11d1 + Rn).ToString("0.####"));
+                s.WriteLine("@" + C22d1.ToString("0.####") + ",0");
+                s.WriteLine("@0,-" + Hd.ToString("0.####"));
+                s.WriteLine("@-" + C22d1.ToString("0.####") + ",0");
+                s.WriteLine();
+                s.WriteLine("_line");
+                s.WriteLine("0,0");
+                s.WriteLine(Hd.ToString("0.####") + ",0");
+                s.WriteLine("@0," + C11d1.ToString("0.####"));
+                s.WriteLine();
+                s.WriteLine("_arc");
+                s.WriteLine(Hd.ToString("0.####") + "," + C11d1.ToString("0.####"));
+                s.WriteLine("_e");
+                s.WriteLine("@" + Rv.ToString("0.####") + "," + Rv.ToString("0.####"));
+                s.WriteLine("_a");
+                s.WriteLine("-90");
+                //деталь II
+                s.WriteLine("__rectang");
+                // Part II is placed 50 mm to the right of the widest point of part I (Rn + C22d1). The
+                // two lines inside mark where the bend starts and ends, at C11d1 and C1d2 − C22d1.
+                s.WriteLine((Rn + C22d1 + 50).ToString("0.####") + ",0"); s.WriteLine("@" + C1d2.ToString("0.####") + "," + C2d2.ToString("0.####"));
+                s.WriteLine("_line");
+                s.WriteLine((Rn + C22d1 + 50 + C11d1).ToString("0.####") + ",0");
+                s.WriteLine((Rn + C22d1 + 50 + C11d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
+                s.WriteLine();
+                s.WriteLine("_line");
+                s.WriteLine((Rn + C22d1 + 50 + C1d2 - C22d1).ToString("0.####") + ",0");
+                s.WriteLine((Rn + C22d1 + 50 + C1d2 - C22d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
+                s.WriteLine();
+                //деталь III
+                s.WriteLine("__rectang");
+                // Part III starts a further 50 mm past part II, which gives 100 in total from the end
+                // of part I.
+                s.WriteLine((Rn + C22d1 + C1d2 + 100).ToString("0.####") + ",0");
+                s.WriteLine("@" + C1d3.ToString("0.####") + "," + C2d2.ToString("0.####"));
+                s.WriteLine("_line");
+                s.WriteLine((Rn + C22d1 + C1d2 + 100 + C11d1).ToString("0.####") + ",0");
+                s.WriteLine((Rn + C22d1 + C1d2 + 100 + C11d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
+                s.WriteLine();
+                s.WriteLine("_line");
+                s.WriteLine((Rn + C22d1 + C1d2 + 100 + C1d3 - C22d1).ToString("0.####") + ",0");
+                s.WriteLine((Rn + C22d1 + C1d2 + 100 + C1d3 - C22d1).ToString("0.####") + "," + C2d2.ToString("0.####"));
+                s.WriteLine();
+                //вернуть Форматы на место
+                s.WriteLine("_zoom");
+                s.WriteLine("_all");
+                s.WriteLine("_osmode");
+                // The osmode text is written unchecked. The KeyPress filter allows only digits, and
+                // the click handlers refuse an empty box.
+                s.WriteLine(textBoxOsmode.Text);
+                s.Flush();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = oldCulture;
+                s.Close();
+                f.Close();
+            }
             if (radButNo.Checked == true)
             {
                 // This is the same name as above without the leading backslash, for display only.
